@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using Rendario.Applications.Perseus.Common.Views;
+
+namespace Rendario.Applications.Perseus.Plugin.ArrayTomo.Views
+{
+    /// <summary>
+    /// Interaction logic for FrameCollectionControl.xaml
+    /// </summary>
+    public partial class FrameCollectionControl : UserControlBase
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="FrameCollectionControl"/> class.
+        /// </summary>
+        public FrameCollectionControl()
+        {
+            // Builds the visual tree declared in the matching XAML; named elements are null before
+            // this call.
+            InitializeComponent();
+        }
+    }
+}
