@@ -17,7 +17,9 @@ namespace Rendario.Applications.Perseus.Base.Types
             /// <summary>Meters, shown as "m".</summary>
             Meters,
             /// <summary>Millimeters, shown as "mm".</summary>
-            Millimeters
+            Millimeters,
+            /// <summary>Micrometers, shown as "µm".</summary>
+            Micrometers
         }
 
         private readonly double value;
@@ -50,7 +52,7 @@ namespace Rendario.Applications.Perseus.Base.Types
         /// <returns>The text of the length.</returns>
         public override string ToString()
         {
-            string symbol = unit == LengthUnit.Meters ? "m" : "mm";
+            string symbol = unit == LengthUnit.Meters ? "m" : unit == LengthUnit.Millimeters ? "mm" : "µm";
             return value.ToString(CultureInfo.CurrentCulture) + " " + symbol;
         }
     }

@@ -116,20 +116,15 @@ namespace Rendario.Applications.Perseus.Plugin.ArrayTomo.Views.Converters
                     else if (string.Compare(suffix, "mm", true) == 0)
                     {
                         units = Length.LengthUnit.Millimeters;
-                        // A millimeter entry is multiplied by 1000 and then stored as millimeters,
-                        // so "2 mm" becomes a length of 2000 millimeters.
-                        num *= 1000.0;
                     }
                     else if (string.Compare(suffix, "µm", true) == 0 ||
                         string.Compare(suffix, "um", true) == 0)
                     {
-                        // Micrometer input keeps its number and is stored as millimeters, so "5
-                        // µm" becomes a length of 5 millimeters.
-                        units = Length.LengthUnit.Millimeters;
+                        units = Length.LengthUnit.Micrometers;
                     }
                     else if (string.Compare(suffix, "nm", true) == 0)
                     {
-                        units = Length.LengthUnit.Millimeters;
+                        units = Length.LengthUnit.Micrometers;
                         num /= 1000.0;
                     }
                 }
@@ -142,9 +137,9 @@ namespace Rendario.Applications.Perseus.Plugin.ArrayTomo.Views.Converters
         }
 
         /// <summary>
-        /// The unit group accepts only "mm" and "µm", ignoring case; the dot in the fraction part
-        /// matches any single character.
+        /// A number with an optional unit of "m", "mm", "µm", "um" or "nm", ignoring case; the dot
+        /// in the fraction part matches any single character.
         /// </summary>
-        static Regex lengthRegex = new Regex(@"^(\d+(.\d+)?)\s*(mm|µm)$", RegexOptions.IgnoreCase);
+        static Regex lengthRegex = new Regex(@"^(\d+(.\d+)?)\s*(m|mm|µm|um|nm)?$", RegexOptions.IgnoreCase);
     }
 }
