@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows;
 using System.Windows.Data;
 using System.Globalization;
 using Rendario.Applications.Perseus.Base.Types;
@@ -69,7 +70,8 @@ namespace Rendario.Applications.Perseus.Plugin.ArrayTomo.Views.Converters
         /// <param name="targetType">Unused.</param>
         /// <param name="parameter">Unused.</param>
         /// <param name="culture">Unused.</param>
-        /// <returns>The resolution object.</returns>
+        /// <returns>The resolution object, or <see cref="DependencyProperty.UnsetValue"/> for text that is not
+        /// two whole numbers around "x".</returns>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             if (value != null)
@@ -83,10 +85,13 @@ namespace Rendario.Applications.Perseus.Plugin.ArrayTomo.Views.Converters
                 }
                 else
                 {
-                    // The text needs at least two parts around "x"; int.Parse tolerates the spaces
-                    // the formatter adds.
+                    // The text needs at least two whole numbers around "x", else the input is
+                    // rejected; int.TryParse tolerates the spaces the formatter adds.
                     var split = str.Split(new string[] { DimSeparator }, StringSplitOptions.RemoveEmptyEntries);
-                    var size = new ScanResolution(int.Parse(split[0]), int.Parse(split[1]));
+                    int width, height;
+                    if (split.Length < 2 || !int.TryParse(split[0], out width) || !int.TryParse(split[1], out height))
+                        return DependencyProperty.UnsetValue;
+                    var size = new ScanResolution(width, height);
                     return size;
                 }
             }
