@@ -31,21 +31,19 @@ namespace Rendario.Applications.Perseus.Plugin.ArrayTomo.Views.Converters
             {
                 double trueVal = (double)value;
                 // The fraction is scaled to percent, so 0.25 is shown as "25%".
-                double strVal = 100 * trueVal;
+                double percent = 100 * trueVal;
 
                 // ToString uses the current culture, matching the separator handling in
                 // ConvertBack.
-                string result = strVal.ToString() + '%';
-                return result;
+                return percent.ToString() + '%';
             }
             else if (value is IEnumerable<double>)
             {
                 var results = new List<string>();
                 var asEnum = value as IEnumerable<double>;
-                foreach (double true_val in asEnum)
+                foreach (double trueVal in asEnum)
                 {
-                    double qVal = (double)true_val;
-                    results.Add((100 * qVal).ToString() + '%');
+                    results.Add((100 * trueVal).ToString() + '%');
                 }
                 // A collection of doubles turns into a list of percent strings in the same format.
                 return results;
