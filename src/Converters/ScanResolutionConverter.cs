@@ -91,8 +91,7 @@ namespace Rendario.Applications.Perseus.Plugin.ArrayTomo.Views.Converters
                     int width, height;
                     if (split.Length < 2 || !int.TryParse(split[0], out width) || !int.TryParse(split[1], out height))
                         return DependencyProperty.UnsetValue;
-                    var size = new ScanResolution(width, height);
-                    return size;
+                    return new ScanResolution(width, height);
                 }
             }
             // A null value returns a default-constructed resolution, not the Empty instance.
